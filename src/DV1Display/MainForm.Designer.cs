@@ -189,7 +189,7 @@ namespace DV1Display
             // 
             // panel3
             // 
-            this.panel3.AutoSize = true;
+            this.panel3.AutoSize = false;
             this.panel3.BackColor = System.Drawing.Color.Transparent;
             this.panel3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.panel3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1691,7 +1691,7 @@ namespace DV1Display
             // serialPort1
             // 
             this.serialPort1.BaudRate = 115200;
-            this.serialPort1.DiscardNull = true;
+            if (Type.GetType("Mono.Runtime") == null) this.serialPort1.DiscardNull = true;
             this.serialPort1.DtrEnable = true;
             this.serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(this.serialPort1_DataReceived);
             // 
