@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -40,11 +41,62 @@ namespace DV1Display.Tests
         }
 
         /// <summary>
-        /// Fa girare i messaggi finché la condizione è vera, al massimo per 5 secondi
+        /// Finestra accesa sul ricevitore simulato, col display già aggiornato
         /// </summary>
-        public static bool Attendi(Func<bool> condizione)
+        public static MainForm Accendi()
         {
-            var fine = DateTime.Now.AddSeconds(5);
+            MainForm.RadioAccesa = false;
+            MainForm.RxString = "";
+            var form = Apri();
+            MainForm.ComPort = "/dev/ttyUSB_DV1";
+            Trova<Button>(form, "btnOn").PerformClick();
+            Assert.IsTrue(Attendi(() => Trova<Label>(form, "LblMd").Text != ""), "display acceso");
+            return form;
+        }
+
+        /// <summary>
+        /// Righe del log dei comandi ricevuti dal ricevitore simulato (ARDV1_LOG, lo imposta start.sh)
+        /// </summary>
+        public static string[] Log()
+        {
+            using (var file = new FileStream(Environment.GetEnvironmentVariable("ARDV1_LOG"), FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+            {
+                return new StreamReader(file).ReadToEnd().Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
+
+        /// <summary>
+        /// Attende che il ricevitore riceva i comandi, in quest'ordine, dopo le prime righe del log
+        /// </summary>
+        public static bool Ricevuti(int righe, params string[] comandi)
+        {
+            return Attendi(() => Log().Skip(righe).Aggregate(0, (trovati, riga) => trovati < comandi.Length && riga == comandi[trovati] ? trovati + 1 : trovati) == comandi.Length);
+        }
+
+        /// <summary>
+        /// Attende che il controllo mostri il testo, poi lo verifica
+        /// </summary>
+        public static void Mostra(Form form, string nome, string testo)
+        {
+            var controllo = Trova<Control>(form, nome);
+            Attendi(() => controllo.Text == testo);
+            Assert.AreEqual(testo, controllo.Text, nome);
+        }
+
+        /// <summary>
+        /// Solleva un evento del controllo come farebbe l'utente (Scroll, Click, KeyDown...)
+        /// </summary>
+        public static void Scatena(Control controllo, string evento, EventArgs e)
+        {
+            controllo.GetType().GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(controllo, new object[] { e });
+        }
+
+        /// <summary>
+        /// Fa girare i messaggi finché la condizione è vera, al massimo per i secondi dati
+        /// </summary>
+        public static bool Attendi(Func<bool> condizione, double secondi = 5)
+        {
+            var fine = DateTime.Now.AddSeconds(secondi);
             while (!condizione())
             {
                 if (DateTime.Now > fine)

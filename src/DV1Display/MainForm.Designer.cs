@@ -1094,6 +1094,7 @@ namespace DV1Display
             this.toolTip1.SetToolTip(this.BtAvanti, "Move Frequenzy UP");
             this.BtAvanti.UseVisualStyleBackColor = true;
             this.BtAvanti.MouseMove += new System.Windows.Forms.MouseEventHandler(this.BtAvanti_MouseMove);
+            this.BtAvanti.Click += new System.EventHandler(this.Btavanti_Click);
             // 
             // groupBox4
             // 
@@ -2164,7 +2165,32 @@ namespace DV1Display
                         serialPort1.NewLine = "\n";
                         this.timer1.Enabled = true;
                         LblFrequenza.Visible = true;
+                        if (Type.GetType("Mono.Runtime") != null)
+                        {
+                            new System.Threading.Thread(LeggiSerialeMono) { IsBackground = true }.Start();
+                        }
                     }
+            }
+        }
+        /// <summary>
+        /// Mono non solleva DataReceived: finché la porta è aperta chiama il gestore quando ci sono dati
+        /// </summary>
+        private void LeggiSerialeMono()
+        {
+            try
+            {
+                while (serialPort1.IsOpen)
+                {
+                    if (serialPort1.BytesToRead > 0)
+                    {
+                        serialPort1_DataReceived(serialPort1, null);
+                    }
+                    System.Threading.Thread.Sleep(5);
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // porta chiusa o finestra chiusa: il ciclo finisce
             }
         }
         private void Trasmetti(String parametro)
