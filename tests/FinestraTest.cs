@@ -87,25 +87,24 @@ namespace DV1Display.Tests
                 Assert.AreEqual("Nessuna", porte.SelectedItem);
                 Assert.AreEqual("115200", Aiuto.Trova<ComboBox>(dialogo, "cbVelocita").SelectedItem);
                 Assert.IsTrue(Aiuto.Trova<CheckBox>(dialogo, "cbSalva").Checked);
-                Aiuto.Trova<ComboBox>(dialogo, "cbPorta").SelectedIndex = porte.Items.Count - 1;
-                porta = porte.Text;
-                Aiuto.Trova<ComboBox>(dialogo, "cbVelocita").SelectedItem = "9600";
-                Aiuto.Trova<CheckBox>(dialogo, "cbSalva").Checked = false;
-                Aiuto.Trova<Button>(dialogo, "btOK").PerformClick();
+                porta = (string)porte.Items[porte.Items.Count - 1];
+                Scegli(dialogo, porte.Items.Count - 1, "9600", false, "btOK");
             });
             Assert.AreEqual(porta, MainForm.ComPort);
             Assert.AreEqual(9600, MainForm.Velocita);
             Assert.IsFalse(MainForm.Save);
-            Aiuto.NelSetup(form, dialogo =>
-            {
-                Aiuto.Trova<ComboBox>(dialogo, "cbPorta").SelectedIndex = 0;
-                Aiuto.Trova<ComboBox>(dialogo, "cbVelocita").SelectedItem = "19200";
-                Aiuto.Trova<CheckBox>(dialogo, "cbSalva").Checked = true;
-                Aiuto.Trova<Button>(dialogo, "btAnnulla").PerformClick();
-            });
+            Aiuto.NelSetup(form, dialogo => Scegli(dialogo, 0, "19200", true, "btAnnulla"));
             Assert.AreEqual(porta, MainForm.ComPort);
             Assert.AreEqual(9600, MainForm.Velocita);
             Assert.IsFalse(MainForm.Save);
+        }
+
+        static void Scegli(Setup dialogo, int porta, string velocita, bool salva, string pulsante)
+        {
+            Aiuto.Trova<ComboBox>(dialogo, "cbPorta").SelectedIndex = porta;
+            Aiuto.Trova<ComboBox>(dialogo, "cbVelocita").SelectedItem = velocita;
+            Aiuto.Trova<CheckBox>(dialogo, "cbSalva").Checked = salva;
+            Aiuto.Trova<Button>(dialogo, pulsante).PerformClick();
         }
     }
 }

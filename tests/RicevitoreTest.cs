@@ -87,7 +87,6 @@ namespace DV1Display.Tests
         [Test]
         public void AllAvvioPrendeLaPortaSalvataSeCeAltrimentiNessunaOLaPrima()
         {
-            form = Aiuto.Apri();
             var impostazioni = (ApplicationSettingsBase)typeof(MainForm).Assembly.GetType("DV1Display.Properties.Settings").GetProperty("Default").GetValue(null, null);
             try
             {
@@ -101,7 +100,7 @@ namespace DV1Display.Tests
                 new MainForm().Dispose();
                 Assert.AreEqual("Nessuna", MainForm.ComPort);
                 impostazioni["SetSalva"] = false;
-                new MainForm().Dispose();
+                form = new MainForm();
                 Assert.AreEqual(System.IO.Ports.SerialPort.GetPortNames()[0], MainForm.ComPort);
             }
             finally
