@@ -32,12 +32,13 @@ class Ricevitore
         string riga;
         while ((riga = ingresso.ReadLine()) != null)
         {
-            if (riga.Trim() == "")
+            riga = riga.Trim();
+            if (riga == "")
             {
                 continue;
             }
-            log.WriteLine(riga.Trim());
-            byte[] risposta = Encoding.ASCII.GetBytes(Rispondi(riga.Trim()) + "\r\n");
+            log.WriteLine(riga);
+            byte[] risposta = Encoding.ASCII.GetBytes(Rispondi(riga) + "\r\n");
             uscita.Write(risposta, 0, risposta.Length);
             uscita.Flush();
         }
