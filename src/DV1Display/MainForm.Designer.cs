@@ -1684,7 +1684,7 @@ namespace DV1Display
             this.LblMode.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LblMode.Location = new System.Drawing.Point(35, 15);
             this.LblMode.Name = "LblMode";
-            this.LblMode.Size = new System.Drawing.Size(42, 14);
+            this.LblMode.Size = new System.Drawing.Size(42, 18);
             this.LblMode.TabIndex = 27;
             this.LblMode.Text = "  FM";
             this.LblMode.TextAlign = System.Drawing.ContentAlignment.TopRight;
