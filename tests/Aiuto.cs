@@ -128,5 +128,28 @@ namespace DV1Display.Tests
             Voce(form, "Setup", "comPortToolStripMenuItem").PerformClick();
             timer.Dispose();
         }
+
+        /// <summary>
+        /// Esegue l'azione e chiude il MessageBox che apre; ritorna il suo testo (null se non ne apre)
+        /// </summary>
+        public static string Messaggio(Action azione)
+        {
+            string testo = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                if (box != null)
+                {
+                    timer.Stop();
+                    testo = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    box.Close();
+                }
+            };
+            timer.Start();
+            azione();
+            timer.Dispose();
+            return testo;
+        }
     }
 }

@@ -37,7 +37,7 @@ namespace DV1Display.Tests
             Assert.IsFalse(Aiuto.Trova<Label>(form, "LblBusi").Visible);
             var passi = Aiuto.Trova<ComboBox>(form, "cStep").Items;
             Assert.AreEqual(20, passi.Count);
-            Assert.AreEqual("1 Hz", passi[0]);
+            Assert.AreEqual("10 Hz", passi[0]);
             Assert.AreEqual("500 Khz", passi[19]);
         }
 

@@ -82,6 +82,11 @@ namespace DV1Display.Tests
             Assert.IsFalse(Aiuto.Attendi(() => Aiuto.Log().Length > righe, 1));
             Assert.AreEqual("AR - DV1        ", Trova<Label>("LblFrequenza").Text);
             Assert.AreEqual("", Trova<Label>("LblMd").Text);
+            // porta scollegata: l'apertura fallisce e lo dice, senza chiudere il programma
+            MainForm.RadioAccesa = false;
+            MainForm.ComPort = "/dev/ttyUSB_ASSENTE";
+            Assert.AreEqual("Serial Port Error", Aiuto.Messaggio(() => Premi("btnOn")));
+            Assert.AreEqual(righe, Aiuto.Log().Length);
         }
 
         [Test]
@@ -296,8 +301,14 @@ namespace DV1Display.Tests
             Aiuto.Attendi(() => false, 0.3);
             righe = Aiuto.Log().Length;
             Assert.IsFalse(Aiuto.Attendi(() => Aiuto.Log().Skip(righe).Contains("RX"), 1), "polling fermo");
+            // una riga RX arrivata solo a metà, poi la risposta seguente: si salta e il programma va avanti
+            MainForm.RxString = "RX VFA RF0145.5";
+            comando.Text = "kl2";
+            Premi("btSend");
+            Assert.IsTrue(Aiuto.Attendi(() => Trova<TextBox>("textBox2").Text.Contains("RX VFA RF0145.5KL2 \r\n")), "riga corta nel traffico");
             Aiuto.Scatena(auto, "Click", EventArgs.Empty);
             Assert.IsTrue(Aiuto.Ricevuti(righe, "RX"), "polling ripartito");
+            Assert.IsTrue(Aiuto.Attendi(() => System.Text.RegularExpressions.Regex.IsMatch(Trova<Label>("LblFrequenza").Text, @"^[1-9]\d*\.\d{5} $")), "display di nuovo aggiornato");
             Aiuto.Scatena(auto, "Click", EventArgs.Empty);
             Aiuto.Attendi(() => false, 0.3);
             righe = Aiuto.Log().Length;

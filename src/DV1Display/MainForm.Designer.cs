@@ -1773,7 +1773,7 @@ namespace DV1Display
 
         #region Dati e variabili
 
-        public static string[] fStep = { "1 Hz", "5 Hz", "10 Hz", "50 Hz", "1 Khz", "2 Khz", "5 Khz",
+        public static string[] fStep = { "10 Hz", "50 Hz", "100 Hz", "500 Hz", "1 Khz", "2 Khz", "5 Khz",
                                         "6.25 Khz", "7.50 Khz", "8.33 Khz", "9 Khz", "10 Khz",
                                         "12.5 Khz", "15 Khz", "20 Khz", "25 Khz", "30 Khz", "50 Khz", "100 Khz", "500 Khz" };
         public static string[] IFFM = { "200", "100", " 30", " 15", "  6" };
@@ -2153,7 +2153,14 @@ namespace DV1Display
             {
                 serialPort1.PortName = ComPort;
                 serialPort1.BaudRate = Velocita;
-                serialPort1.Open();
+                try
+                {
+                    serialPort1.Open();
+                }
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+                {
+                    // porta scollegata o occupata: resta chiusa e lo dice il controllo qui sotto
+                }
                 if (!serialPort1.IsOpen)
                 {
                     System.Windows.Forms.MessageBox.Show("Serial Port Error");
@@ -2303,7 +2310,14 @@ namespace DV1Display
 
             if (RxString.Contains("RX"))
             {
-                AggiornaDisplay();
+                try
+                {
+                    AggiornaDisplay();
+                }
+                catch (Exception ex) when (ex is IndexOutOfRangeException || ex is FormatException)
+                {
+                    // riga RX corta o incompleta: si salta, il display si aggiorna con la prossima
+                }
             }
             if ((RxString.StartsWith("IF") && (SeVero(EstraiDati(RxString, 2, 1)))))
             {
@@ -2690,7 +2704,7 @@ namespace DV1Display
         public System.Drawing.Point mouseLocation;
         private void Form1_MouseDown(object sender, MouseEventArgs e)
         {
-                mouseLocation = new Point(-e.X, -e.Y);
+                mouseLocation = new Point(Location.X - Control.MousePosition.X, Location.Y - Control.MousePosition.Y);
         }
 
         private void Form1_MouseMove(object sender, MouseEventArgs e)
