@@ -114,19 +114,8 @@ namespace DV1Display.Tests
         /// </summary>
         public static void NelSetup(MainForm form, Action<Setup> azione)
         {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var dialogo = Application.OpenForms.OfType<Setup>().FirstOrDefault(d => d.Visible);
-                if (dialogo != null)
-                {
-                    timer.Stop();
-                    azione(dialogo);
-                }
-            };
-            timer.Start();
-            Voce(form, "Setup", "comPortToolStripMenuItem").PerformClick();
-            timer.Dispose();
+            Durante(() => Voce(form, "Setup", "comPortToolStripMenuItem").PerformClick(),
+                f => f is Setup && f.Visible, dialogo => azione((Setup)dialogo));
         }
 
         /// <summary>
@@ -135,21 +124,32 @@ namespace DV1Display.Tests
         public static string Messaggio(Action azione)
         {
             string testo = null;
+            Durante(azione, f => f.GetType().Name == "MessageBoxForm", box =>
+            {
+                testo = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                box.Close();
+            });
+            return testo;
+        }
+
+        /// <summary>
+        /// Esegue l'azione che apre una finestra modale e, appena la finestra cercata è aperta, la passa a chi la chiude
+        /// </summary>
+        static void Durante(Action azione, Func<Form, bool> cerca, Action<Form> chiudi)
+        {
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (box != null)
+                var finestra = Application.OpenForms.Cast<Form>().FirstOrDefault(cerca);
+                if (finestra != null)
                 {
                     timer.Stop();
-                    testo = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                    box.Close();
+                    chiudi(finestra);
                 }
             };
             timer.Start();
             azione();
             timer.Dispose();
-            return testo;
         }
     }
 }

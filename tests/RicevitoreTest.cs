@@ -13,6 +13,7 @@ namespace DV1Display.Tests
     public class RicevitoreTest
     {
         const string Porta = "/dev/ttyUSB_DV1";
+        const string FrequenzaMostrata = @"^[1-9]\d*\.\d{5} $";
         MainForm form;
 
         [TearDown]
@@ -65,7 +66,7 @@ namespace DV1Display.Tests
             }
             Assert.IsTrue(Aiuto.Attendi(() => Trova<Label>("LblMd").Text != ""));
             Assert.IsTrue(Trova<Label>("LblFrequenza").Visible);
-            StringAssert.IsMatch(@"^[1-9]\d*\.\d{5} $", Trova<Label>("LblFrequenza").Text);
+            StringAssert.IsMatch(FrequenzaMostrata, Trova<Label>("LblFrequenza").Text);
             StringAssert.IsMatch(@"^\d+\.\d\d k$", Trova<Label>("LblStep").Text);
             Assert.AreNotEqual("", Trova<Label>("LblMode").Text);
             StringAssert.IsMatch(@"^\d+$", Trova<Label>("lbSignal").Text);
@@ -308,7 +309,7 @@ namespace DV1Display.Tests
             Assert.IsTrue(Aiuto.Attendi(() => Trova<TextBox>("textBox2").Text.Contains("RX VFA RF0145.5KL2 \r\n")), "riga corta nel traffico");
             Aiuto.Scatena(auto, "Click", EventArgs.Empty);
             Assert.IsTrue(Aiuto.Ricevuti(righe, "RX"), "polling ripartito");
-            Assert.IsTrue(Aiuto.Attendi(() => System.Text.RegularExpressions.Regex.IsMatch(Trova<Label>("LblFrequenza").Text, @"^[1-9]\d*\.\d{5} $")), "display di nuovo aggiornato");
+            Assert.IsTrue(Aiuto.Attendi(() => System.Text.RegularExpressions.Regex.IsMatch(Trova<Label>("LblFrequenza").Text, FrequenzaMostrata)), "display di nuovo aggiornato");
             Aiuto.Scatena(auto, "Click", EventArgs.Empty);
             Aiuto.Attendi(() => false, 0.3);
             righe = Aiuto.Log().Length;
