@@ -1997,10 +1997,10 @@ namespace DV1Display
                     break;
 
             }
-            string[] Str = { "RF", "ST", "MD", "LM", "TT" };
-            string[] UserName = RxString.Split(Str, System.StringSplitOptions.RemoveEmptyEntries);
-            LblFrequenza.Text = UserName[1].TrimStart(new Char[] { '0' });
-            LblStep.Text = EstraiDati(UserName[2], 0, 6).TrimStart(new Char[] { '0' }) + " k";
+            string[] Separatori = { "RF", "ST", "MD", "LM", "TT" };
+            string[] Campi = RxString.Split(Separatori, System.StringSplitOptions.RemoveEmptyEntries);
+            LblFrequenza.Text = Campi[1].TrimStart(new Char[] { '0' });
+            LblStep.Text = EstraiDati(Campi[2], 0, 6).TrimStart(new Char[] { '0' }) + " k";
             if (DmrColorCode.Length > 6)
             {
                 LblInfo.Text = DmrColorCode;
@@ -2014,11 +2014,11 @@ namespace DV1Display
             {
                 LblInfo.Text = "";
             }
-            LblMode.Text = ModoDiLavoro(EstraiDati(UserName[3], 0, 3), LarghezzaIF, false)[0];
-            lblDigital.Text = ModoDiLavoro(EstraiDati(UserName[3], 0, 3), LarghezzaIF, false)[1];
-            Int32 ss = Int32.Parse(UserName[4].Substring(3, 1));
+            LblMode.Text = ModoDiLavoro(EstraiDati(Campi[3], 0, 3), LarghezzaIF, false)[0];
+            lblDigital.Text = ModoDiLavoro(EstraiDati(Campi[3], 0, 3), LarghezzaIF, false)[1];
+            Int32 Occupato = Int32.Parse(Campi[4].Substring(3, 1));
             pBar.Width = 0;
-            if (ss > 0)
+            if (Occupato > 0)
             {
                 LblBusi.Visible = true;
             }
@@ -2027,8 +2027,8 @@ namespace DV1Display
                 LblBusi.Visible = false;
             }
             Int32 Segnale = 0;
-            String Ritorno = UserName[4].Substring(0, 3);
-            if (SeVero(Ritorno))
+            String Livello = Campi[4].Substring(0, 3);
+            if (SeVero(Livello))
             {
                 Segnale = 135 - IndiceMenu;
             }
@@ -2046,7 +2046,7 @@ namespace DV1Display
 
             Segnale = Segnale / 10;
             lbSignal.Text = Segnale.ToString();
-            lblIF.Text = ModoDiLavoro(EstraiDati(UserName[3], 0, 3), LarghezzaIF, false)[2];
+            lblIF.Text = ModoDiLavoro(EstraiDati(Campi[3], 0, 3), LarghezzaIF, false)[2];
             RadioAccesa = true;
          }
 
