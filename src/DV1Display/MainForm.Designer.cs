@@ -2030,7 +2030,7 @@ namespace DV1Display
             String Livello = Campi[4].Substring(0, 3);
             if (SeVero(Livello))
             {
-                Segnale = 135 - IndiceMenu;
+                Segnale = 135 - ValoreLetto;
             }
 
 
@@ -2079,7 +2079,7 @@ namespace DV1Display
             bool isNumeric = int.TryParse(dato, out esito);
             if (isNumeric)
             {
-                IndiceMenu = esito;
+                ValoreLetto = esito;
             }
             return isNumeric;
         }
@@ -2127,7 +2127,7 @@ namespace DV1Display
         /// Legge comandi ricevuti da seriale
         /// </summary>
         public static string[] item;
-        public static int IndiceMenu = 0;
+        public static int ValoreLetto = 0;
 
         public static int CurrentMode = 0;
         public static int Volume=0;
@@ -2321,7 +2321,7 @@ namespace DV1Display
             }
             if ((RxString.StartsWith("IF") && (SeVero(EstraiDati(RxString, 2, 1)))))
             {
-                LarghezzaIF = IndiceMenu;
+                LarghezzaIF = ValoreLetto;
             }
             if (RxString.Contains("CC"))
             {
@@ -2337,12 +2337,12 @@ namespace DV1Display
             }
             if ((RxString.Contains("AG") && (SeVero(EstraiDati(RxString, 2, 2)))))
             {
-                Volume = IndiceMenu;
-                VolBar.Value = IndiceMenu / 10;
+                Volume = ValoreLetto;
+                VolBar.Value = ValoreLetto / 10;
             }
             if ((RxString.Contains("LQ") && (SeVero(EstraiDati(RxString, 2, 2)))))
             {
-                squelchBar.Value = IndiceMenu / 10;
+                squelchBar.Value = ValoreLetto / 10;
             }
             DatiRicevuti = false;
             if (TrafficoAperto) { textBox2.AppendText(RxString + "\n"); }
