@@ -2782,9 +2782,9 @@ namespace DV1Display
             }
         }
 
-        private void SelezioneOpacita(Int32 percento)
+        private void SelezioneOpacita(Int32 indice)
         {
-            switch (percento)
+            switch (indice)
             {
 
                 case 0:
