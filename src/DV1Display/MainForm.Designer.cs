@@ -2126,7 +2126,7 @@ namespace DV1Display
         /// <summary>
         /// Legge comandi ricevuti da seriale
         /// </summary>
-        public static string[] item;
+        public static string[] Porte;
         public static int ValoreLetto = 0;
 
         public static int CurrentMode = 0;
@@ -2224,10 +2224,10 @@ namespace DV1Display
         }
         private void LeggiConfig()
         {
-            item = System.IO.Ports.SerialPort.GetPortNames();
-            if (item.Length != 0)
+            Porte = System.IO.Ports.SerialPort.GetPortNames();
+            if (Porte.Length != 0)
             {
-                ComPort = item[0];
+                ComPort = Porte[0];
             }
             else
             {
@@ -2235,7 +2235,7 @@ namespace DV1Display
             }
             if (DV1Display.Properties.Settings.Default.SetSalva == true)
             {
-                if (item.Contains(DV1Display.Properties.Settings.Default.SetComPort))
+                if (Porte.Contains(DV1Display.Properties.Settings.Default.SetComPort))
                 {
                     ComPort = DV1Display.Properties.Settings.Default.SetComPort;
                 }

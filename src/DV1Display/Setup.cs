@@ -12,7 +12,7 @@ namespace DV1Display
         {
             InitializeComponent();
             cbPorta.Items.Add("Nessuna");
-            cbPorta.Items.AddRange(MainForm.item);
+            cbPorta.Items.AddRange(MainForm.Porte);
             cbPorta.SelectedItem = MainForm.ComPort;
             cbVelocita.SelectedItem = MainForm.Velocita.ToString();
             cbSalva.Checked = MainForm.Save;
